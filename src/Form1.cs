@@ -138,7 +138,7 @@ namespace PPCreator
             PPResult.ForeColor = Color.FromArgb(0, 46, 173);
             PPResult.Location = new Point(2, 130);
             PPResult.Name = "PPResult";
-            PPResult.Size = new Size(272, 38);
+            PPResult.Size = new Size(272, 45);
             PPResult.TabIndex = 0;
             PPResult.Text = "8==D";
             // 

@@ -52,11 +52,12 @@ namespace PPCreator.Tests
         }
 
         [Fact]
-        public void ScaleSetsFontSize()
+        public void ScaleSetsFontSizeThatFitsTheResult()
         {
             Set("Scale", 26);
             Label result = (Label)form.Controls["PPResult"];
             Assert.Equal(26, result.Font.Size);
+            Assert.True(TextRenderer.MeasureText(result.Text, result.Font).Height <= result.Height);
         }
 
         [Fact]
