@@ -36,10 +36,7 @@ namespace PPCreator
             InitializeComponent();
 
             // Parse the initial PP string into a list of chars
-            char[] tempArray = PPResult.Text.ToCharArray();  // Parse as char array
-
-            // Assign the char array to PP list
-            PP = tempArray.ToList();
+            PP = PPResult.Text.ToList();
             PPResult.Font = new Font(PPResult.Font.FontFamily, Convert.ToInt32(Scale.Value));
         }
 
